@@ -6,9 +6,7 @@ using System.Web;
 
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Core.PDM;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.CustomReports;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace sinauinv_
