@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 
 namespace sinauinv_.Tests
 {
@@ -9,7 +10,7 @@ namespace sinauinv_.Tests
     {
         public static object Create(string screenName)
         {
-            return Activator.CreateInstance(typeof(sinauinvautadj).Assembly.GetType("sinauinv_." + screenName, true));
+            return Activator.CreateInstance(Assembly.Load("sinauinv_").GetType("sinauinv_." + screenName, true));
         }
     }
 }
