@@ -10,9 +10,7 @@ namespace sinauinv_.Tests
     public class FillMessageObjectTests
     {
         [Theory]
-        [InlineData("sinauinvautadj")]
-        [InlineData("sinauinvpysch")]
-        [InlineData("sinauinvvatpst")]
+        [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void FillMessageObject_AddsOneEntryToTheSessionMessages_AndIgnoresAMissingContext(string screenName)
         {
             object screen = Screens.Create(screenName);
