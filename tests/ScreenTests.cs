@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using System.Xml;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
