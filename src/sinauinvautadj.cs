@@ -1744,8 +1744,8 @@ namespace sinauinv_
         }
 
         /// <summary>
-        /// Failures in this PreProcess2 stage are recorded with the "PreProcess1()" label and code
-        /// ILBO0011, not ILBO0012.
+        /// Failures in this PreProcess2 stage are recorded with the "PreProcess2()" label and code
+        /// ILBO0012, like the stage's other hooks.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1755,8 +1755,8 @@ namespace sinauinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvautadj : PreProcess1()",
-                "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvautadj : PreProcess2()",
+                "ILBO0012", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1770,8 +1770,8 @@ namespace sinauinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvautadj : PreProcess1()",
-                "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvautadj : PreProcess2()",
+                "ILBO0012", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1876,8 +1876,8 @@ namespace sinauinv_
         }
 
         /// <summary>
-        /// Failures in this PreProcess3 stage are recorded with the "PreProcess1()" label and code
-        /// ILBO0011, not ILBO0013.
+        /// Failures in this PreProcess3 stage are recorded with the "PreProcess3()" label and code
+        /// ILBO0013, like the stage's other hooks.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1887,8 +1887,8 @@ namespace sinauinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvautadj : PreProcess1()",
-                "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvautadj : PreProcess3()",
+                "ILBO0013", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1902,8 +1902,8 @@ namespace sinauinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvautadj : PreProcess1()",
-                "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvautadj : PreProcess3()",
+                "ILBO0013", ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }

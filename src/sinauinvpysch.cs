@@ -1254,7 +1254,7 @@ public class sinauinvpysch : IILBO,IContext,IIlboCallOut
         }
         /// <summary>
         /// This hook runs after the service call inside PreProcess2. It reports under the
-        /// PreProcess1 label and code ILBO0011, as its catch block shows.
+        /// PreProcess2 label and code ILBO0012, as its catch block shows.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
@@ -1264,7 +1264,7 @@ public class sinauinvpysch : IILBO,IContext,IIlboCallOut
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("sinauinvpysch : PreProcess1()","ILBO0011",ex.Message);
+				FillMessageObject("sinauinvpysch : PreProcess2()","ILBO0012",ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
         }
@@ -1275,7 +1275,7 @@ public class sinauinvpysch : IILBO,IContext,IIlboCallOut
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvpysch : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvpysch : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1350,7 +1350,7 @@ public class sinauinvpysch : IILBO,IContext,IIlboCallOut
         }
         /// <summary>
         /// This hook runs after the service call inside PreProcess3. It reports under the
-        /// PreProcess1 label and code ILBO0011, as its catch block shows.
+        /// PreProcess3 label and code ILBO0013, as its catch block shows.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
@@ -1360,7 +1360,7 @@ public class sinauinvpysch : IILBO,IContext,IIlboCallOut
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("sinauinvpysch : PreProcess1()","ILBO0011",ex.Message);
+				FillMessageObject("sinauinvpysch : PreProcess3()","ILBO0013",ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
         }
@@ -1371,7 +1371,7 @@ public class sinauinvpysch : IILBO,IContext,IIlboCallOut
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvpysch : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvpysch : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

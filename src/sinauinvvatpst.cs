@@ -1746,7 +1746,7 @@ namespace sinauinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvvatpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvvatpst : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1759,7 +1759,7 @@ namespace sinauinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvvatpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvvatpst : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1861,7 +1861,7 @@ namespace sinauinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvvatpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvvatpst : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1874,7 +1874,7 @@ namespace sinauinv_
             }
             catch (Exception ex)
             {
-                FillMessageObject("sinauinvvatpst : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("sinauinvvatpst : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
